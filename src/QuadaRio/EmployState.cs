@@ -102,8 +102,10 @@ namespace QuadaRio
             {
                 if (_empSex == 1)
                     _empSexName = "مرد";
-                if (_empSex == 2)
+                else if (_empSex == 2)
                     _empSexName = "زن";
+                else
+                    _empSexName = "نامشخص";
                 return _empSexName;
             }
             set { }

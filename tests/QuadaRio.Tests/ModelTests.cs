@@ -11,6 +11,7 @@ namespace QuadaRio.Tests
         public void PeriodMonthNames()
         {
             Assert.Equal("مهر", new ChangeModel { cMonth = " 7" }.MonthName);
+            Assert.Equal("اسفند", new ChangeModel().MonthName);
             Assert.Equal("اردیبهشت", new PayrollPardakhtModel { PMonth = "2" }.MonthName);
             Assert.Equal("دی", new PayMosaedeModel { PMonth = 10 }.MonthName);
             Assert.Equal("اردیبهشت ماه 1403", new FormulaModel { fYear = 1403, FMonth = 2 }.YearMonthName);

@@ -27,7 +27,7 @@ namespace QuadaRio
             get
             {
                 string Mn = "فروردین";
-                switch (PMonth.Trim().PadLeft(2, '0'))
+                switch (PMonth?.Trim().PadLeft(2, '0'))
                 {
                     case "01": Mn = "فروردین"; break;
                     case "02": Mn = "اردیبهشت"; break;

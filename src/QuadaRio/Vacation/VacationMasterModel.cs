@@ -19,7 +19,7 @@ namespace QuadaRio
             {
                 string Returnv = "";
                 decimal mod = (RemainHour % 1);
-                Returnv = ((int)(RemainHour - mod)).ToString() + ":" + ((int)(60 * Math.Abs(mod))).ToString().PadLeft(2, '0').Substring(0, 2);
+                Returnv = (RemainHour < 0 ? "-" : "") + Math.Abs((int)(RemainHour - mod)).ToString() + ":" + ((int)(60 * Math.Abs(mod))).ToString().PadLeft(2, '0').Substring(0, 2);
                 return Returnv;
             }
             set

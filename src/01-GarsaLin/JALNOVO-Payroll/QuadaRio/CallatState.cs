@@ -56,7 +56,7 @@ namespace QuadaRio
             get
             {
                 string MonthName = "فروردین";
-                switch (_cMonth.Trim().PadLeft(2, '0'))
+                switch (_cMonth?.Trim().PadLeft(2, '0'))
                 {
                     case "01": MonthName = "فروردین"; break;
                     case "02": MonthName = "اردیبهشت"; break;
