@@ -110,33 +110,33 @@ namespace QuadaRio
 
         public string ConvertMorkhasiToString(decimal Morkhasi, decimal MorPerDay)
         {
-            decimal m1 = Morkhasi;
-            string a = "+";
-            if (m1 < 0)
+            decimal amount = Morkhasi;
+            string sign = "+";
+            if (amount < 0)
             {
-                m1 = m1 * (decimal)(-1);
-                a = "-";
+                amount = -amount;
+                sign = "-";
             }
-            int Dayx = (int)m1;
-            decimal mV = m1 - (decimal)Dayx;
-            int Hourx = (int)(MorPerDay * mV);
-            mV = (MorPerDay * mV) - ((int)(MorPerDay * mV));
-            int minuterx = (int)((decimal)60 * mV);
-            return a + Dayx.ToString().PadLeft(3, '0') + "D " + Hourx.ToString().PadLeft(2, '0') + ":" + minuterx.ToString().PadLeft(2, '0');
+            int days = (int)amount;
+            decimal fraction = amount - days;
+            int hours = (int)(MorPerDay * fraction);
+            fraction = (MorPerDay * fraction) - hours;
+            int minutes = (int)(60 * fraction);
+            return sign + days.ToString().PadLeft(3, '0') + "D " + hours.ToString().PadLeft(2, '0') + ":" + minutes.ToString().PadLeft(2, '0');
         }
 
 
         public decimal ConvertStringToMorkhasi(string cMorkhasi, decimal MorPerDay)
         {
 
-            if (cMorkhasi.Length != 11) return (decimal)0;
-            string Mya = cMorkhasi.Substring(0, 1);
-            decimal Dayx = decimal.Parse(cMorkhasi.Substring(1, 3));
-            decimal Hourx = decimal.Parse(cMorkhasi.Substring(6, 2));
-            decimal minuterx = decimal.Parse(cMorkhasi.Substring(9, 2)) / (decimal)60;
-            decimal MM = Dayx + ((Hourx + minuterx) / MorPerDay);
-            if (Mya == "-") MM = MM * (decimal)(-1);
-            return MM;
+            if (cMorkhasi.Length != 11) return 0;
+            string sign = cMorkhasi.Substring(0, 1);
+            decimal days = decimal.Parse(cMorkhasi.Substring(1, 3));
+            decimal hours = decimal.Parse(cMorkhasi.Substring(6, 2));
+            decimal minutes = decimal.Parse(cMorkhasi.Substring(9, 2)) / 60;
+            decimal result = days + ((hours + minutes) / MorPerDay);
+            if (sign == "-") result = -result;
+            return result;
         }
     }
 }

@@ -17,10 +17,8 @@ namespace QuadaRio
         {
             get
             {
-                string Returnv = "";
                 decimal mod = (RemainHour % 1);
-                Returnv = (RemainHour < 0 ? "-" : "") + Math.Abs((int)(RemainHour - mod)).ToString() + ":" + ((int)(60 * Math.Abs(mod))).ToString().PadLeft(2, '0').Substring(0, 2);
-                return Returnv;
+                return (RemainHour < 0 ? "-" : "") + Math.Abs((int)(RemainHour - mod)).ToString() + ":" + ((int)(60 * Math.Abs(mod))).ToString().PadLeft(2, '0').Substring(0, 2);
             }
             set
             {

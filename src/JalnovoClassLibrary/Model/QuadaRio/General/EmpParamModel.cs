@@ -94,7 +94,7 @@ namespace QuadaRio
         private bool _BoolBime;
         public bool BoolBime
         {
-            get { return (bime == 1) ? true : false; }
+            get { return bime == 1; }
             set { _BoolBime = value; }
 
         }
@@ -115,7 +115,7 @@ namespace QuadaRio
         private bool _SaatiType;
         public bool SaatiType
         {
-            get { return (saati == 1) ? true : false; }
+            get { return saati == 1; }
             set { _SaatiType = value; }
 
         }

@@ -58,7 +58,7 @@ namespace QuadaRio
         private bool _BoolhpFlgPaye;
         public bool BoolhpFlgPaye
         {
-            get { return (hpFlgPaye == 1) ? true : false; }
+            get { return hpFlgPaye == 1; }
             set { _BoolhpFlgPaye = value; }
 
         }
